@@ -8,6 +8,7 @@ public class time_time : MonoBehaviour {
 	private float goal_time;
 	int seconds;
 	int minutes;
+	bool waiting;
 	private Text waqt1;
 
 
@@ -31,14 +32,16 @@ public class time_time : MonoBehaviour {
 
 			if (seconds == 0) {
 				PlayerPrefs.SetInt ("cond", 3);
-				// Runs every frame while the display reads 0:0, so the coroutine starts
-				// repeatedly.
-				StartCoroutine ("wait");
+				// Runs every frame while it reads 0:0; the coroutine starts once.
+				if (!waiting) {
+					waiting = true;
+					StartCoroutine ("wait");
+				}
 			
 		} 
 		} 
 
-		waqt1.text = minutes.ToString () + ":" + seconds.ToString ();
+		waqt1.text = minutes.ToString () + ":" + seconds.ToString ("00");
 		print (PlayerPrefs.GetInt ("cond") + "time ka  cond");
 
 		if (PlayerPrefs.GetInt("cond")==1||PlayerPrefs.GetInt("cond")==2)
